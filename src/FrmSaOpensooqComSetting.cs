@@ -137,7 +137,7 @@ namespace Obsalin
                     string filterName = StringHelper.GetBetween(PhoneFormat.Text, "樛".SERT(1213164083), "\uEF98".SERT(1696001969));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] filterPhoneInitials = FilterPhoneInitial.Text.Split("폻".SERT(1143854016), StringSplitOptions.None);
+                        string[] filterPhoneInitials = FilterPhoneInitial.Text.Split(new[] { "폻".SERT(1143854016) }, StringSplitOptions.None);
                         List<string> checkss = new List<string>();
                         foreach (var filterPhoneInitial in filterPhoneInitials)
                         {
