@@ -1,0 +1,9 @@
+/*
+ * An element of AppSession's lists; the settings dialog calls none of its members.
+ */
+namespace Obsalin
+{
+    public class Lead
+    {
+    }
+}

@@ -1,0 +1,39 @@
+/*
+ * The label texts of the forms, in English until another translation is set as current.
+ */
+namespace Obsalin
+{
+    public class TranslationTexts
+    {
+        public string Options { get; set; }
+        public string Filters { get; set; }
+        public string Login { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+        public string IsSaveOnlyHasPhone { get; set; }
+        public string Interval { get; set; }
+        public string GetDetail { get; set; }
+        public string NextPage { get; set; }
+        public string Seconds { get; set; }
+        public string FilterBlockedUrls { get; set; }
+        public string ResetDefault { get; set; }
+        public string PhoneInitial { get; set; }
+
+        public TranslationTexts()
+        {
+            Options = "Options";
+            Filters = "Filters";
+            Login = "Login";
+            Username = "Username";
+            Password = "Password";
+            IsSaveOnlyHasPhone = "Save only leads that have a phone";
+            Interval = "Interval";
+            GetDetail = "Get detail";
+            NextPage = "Next page";
+            Seconds = "seconds";
+            FilterBlockedUrls = "Blocked URLs, one per line";
+            ResetDefault = "Reset to default";
+            PhoneInitial = "phone initial";
+        }
+    }
+}
