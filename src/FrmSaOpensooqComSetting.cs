@@ -114,7 +114,7 @@ namespace Obsalin
             LblOptions.Text = label.Options;
             IsSaveOnlyHasPhone.Text = label.IsSaveOnlyHasPhone;
             LblInterval.Text = label.Interval;
-            LblIntervalList.Text = label.GetDetail;
+            LblIntervalList.Text = label.GetList;
             LblIntervalNextPage.Text = label.NextPage;
             LblIntervalDetail.Text = label.GetDetail;
             LblSecond1.Text = label.Seconds;

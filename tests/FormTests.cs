@@ -31,6 +31,7 @@ public class FormTests : IDisposable
         Assert.Equal("9", Get<TextBox>("IntervalDetailMax").Text);
         Assert.StartsWith("5", Info);
         Assert.EndsWith(suffix, Info);
+        Assert.NotEqual(Get<Label>("LblIntervalDetail").Text, Get<Label>("LblIntervalList").Text);
 
         var texts = BaseConfig<TranslationTexts>.Current;
         BaseConfig<TranslationTexts>.Current = new TranslationTexts { Options = "Optionen" };
