@@ -103,7 +103,7 @@ namespace Obsalin
             this.FilterUrls.Multiline = true;
             this.ClientSize = new Size(560, 480);
             this.Controls.Add(this.Tab1);
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmSaOpensooqComSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
