@@ -7,7 +7,7 @@ namespace Obsalin
     public partial class FrmSaOpensooqComSetting : Sunny.UI.UIEditForm
     {
         AppSession Session;
-        bool SdhInit = false;
+        bool IsInitialized = false;
         private System.ComponentModel.IContainer components = null;
         private UITabControl Tab1;
         private TabPage TabOptions;
@@ -57,14 +57,14 @@ namespace Obsalin
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
-            if (SdhInit)
+            if (IsInitialized)
                 SetFilterPhoneInitial();
         }
 
         private void FrmSaOpensooqComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
-            SdhInit = true;
+            IsInitialized = true;
             SetFilterPhoneInitial();
 
         }
@@ -82,7 +82,7 @@ namespace Obsalin
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsInitialized) SetFilterPhoneInitial();
 
         }
 
@@ -138,12 +138,12 @@ namespace Obsalin
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         string[] filterPhoneInitials = FilterPhoneInitial.Text.Split(new[] { "폻".SERT(1143854016) }, StringSplitOptions.None);
-                        List<string> checkss = new List<string>();
+                        List<string> checkList = new List<string>();
                         foreach (var filterPhoneInitial in filterPhoneInitials)
                         {
-                            checkss.Add(filterName + filterPhoneInitial + "罕罕".SERT(182419245));
+                            checkList.Add(filterName + filterPhoneInitial + "罕罕".SERT(182419245));
                         }
-                        checks = string.Join("튛튗".SERT(428331703), checkss);
+                        checks = string.Join("튛튗".SERT(428331703), checkList);
                     }
                 }
             }
