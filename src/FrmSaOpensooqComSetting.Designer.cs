@@ -26,17 +26,17 @@ namespace Obsalin
             this.LblInterval = new UILabel();
             this.LblIntervalList = new UILabel();
             this.IntervalListMin = new UITextBox();
-            this.uiLabel11 = new UILabel();
+            this.LblDash1 = new UILabel();
             this.IntervalListMax = new UITextBox();
             this.LblSecond1 = new UILabel();
             this.LblIntervalNextPage = new UILabel();
             this.IntervalNextPageMin = new UITextBox();
-            this.uiLabel7 = new UILabel();
+            this.LblDash2 = new UILabel();
             this.IntervalNextPageMax = new UITextBox();
             this.LblSecond2 = new UILabel();
             this.LblIntervalDetail = new UILabel();
             this.IntervalDetailMin = new UITextBox();
-            this.uiLabel1 = new UILabel();
+            this.LblDash3 = new UILabel();
             this.IntervalDetailMax = new UITextBox();
             this.LblSecond3 = new UILabel();
             this.BtnReset = new UISymbolButton();
@@ -51,9 +51,9 @@ namespace Obsalin
             this.LblLogin, this.LblUsername, this.Username, this.LblPassword, this.Password,
             this.LblOptions, this.LblPhoneFormat, this.PhoneFormat, this.LblFilterPhoneInitial,
             this.FilterPhoneInitial, this.FilterPhoneInitialInfo, this.IsSaveOnlyHasPhone, this.LblInterval,
-            this.LblIntervalList, this.IntervalListMin, this.uiLabel11, this.IntervalListMax, this.LblSecond1,
-            this.LblIntervalNextPage, this.IntervalNextPageMin, this.uiLabel7, this.IntervalNextPageMax, this.LblSecond2,
-            this.LblIntervalDetail, this.IntervalDetailMin, this.uiLabel1, this.IntervalDetailMax, this.LblSecond3,
+            this.LblIntervalList, this.IntervalListMin, this.LblDash1, this.IntervalListMax, this.LblSecond1,
+            this.LblIntervalNextPage, this.IntervalNextPageMin, this.LblDash2, this.IntervalNextPageMax, this.LblSecond2,
+            this.LblIntervalDetail, this.IntervalDetailMin, this.LblDash3, this.IntervalDetailMax, this.LblSecond3,
             this.BtnReset});
             this.LblLogin.Bounds = new Rectangle(15, 15, 300, 23);
             this.LblUsername.Bounds = new Rectangle(15, 45, 110, 23);
@@ -78,20 +78,20 @@ namespace Obsalin
             this.LblInterval.Bounds = new Rectangle(15, 275, 300, 23);
             this.LblIntervalList.Bounds = new Rectangle(15, 305, 110, 23);
             this.IntervalListMin.Bounds = new Rectangle(130, 305, 50, 23);
-            this.uiLabel11.Bounds = new Rectangle(185, 305, 20, 23);
-            this.uiLabel11.Text = "-";
+            this.LblDash1.Bounds = new Rectangle(185, 305, 20, 23);
+            this.LblDash1.Text = "-";
             this.IntervalListMax.Bounds = new Rectangle(210, 305, 50, 23);
             this.LblSecond1.Bounds = new Rectangle(265, 305, 100, 23);
             this.LblIntervalNextPage.Bounds = new Rectangle(15, 335, 110, 23);
             this.IntervalNextPageMin.Bounds = new Rectangle(130, 335, 50, 23);
-            this.uiLabel7.Bounds = new Rectangle(185, 335, 20, 23);
-            this.uiLabel7.Text = "-";
+            this.LblDash2.Bounds = new Rectangle(185, 335, 20, 23);
+            this.LblDash2.Text = "-";
             this.IntervalNextPageMax.Bounds = new Rectangle(210, 335, 50, 23);
             this.LblSecond2.Bounds = new Rectangle(265, 335, 100, 23);
             this.LblIntervalDetail.Bounds = new Rectangle(15, 365, 110, 23);
             this.IntervalDetailMin.Bounds = new Rectangle(130, 365, 50, 23);
-            this.uiLabel1.Bounds = new Rectangle(185, 365, 20, 23);
-            this.uiLabel1.Text = "-";
+            this.LblDash3.Bounds = new Rectangle(185, 365, 20, 23);
+            this.LblDash3.Text = "-";
             this.IntervalDetailMax.Bounds = new Rectangle(210, 365, 50, 23);
             this.LblSecond3.Bounds = new Rectangle(265, 365, 100, 23);
             this.BtnReset.Bounds = new Rectangle(15, 405, 150, 30);
